@@ -1,0 +1,25 @@
+using System;
+
+namespace FENLARIA.WMS7.Model.Models
+{
+    /// <summary>
+    /// Status history row for an order. Each STATUS has begin and end execution times, ordered by
+    /// SEQ_NO.
+    /// </summary>
+    public class sampling_container_status
+    {
+        public string GUID { get; set; }
+        public string WH_ID { get; set; }
+        public string ORDER_ID { get; set; }
+        public int STATUS { get; set; }
+        public string STATUS_NAME { get; set; }
+        public decimal? SEQ_NO { get; set; }
+        public DateTime? EXECUTE_B_DATE { get; set; }
+        public DateTime? EXECUTE_E_DATE { get; set; }
+        public string EXECUTE_BY { get; set; }
+        public string CREATED_BY { get; set; }
+        public DateTime? CREATED_DATE { get; set; }
+        public string UPDATED_BY { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
+    }
+}

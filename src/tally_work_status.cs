@@ -1,0 +1,27 @@
+using System;
+
+namespace FENLARIA.WMS7.Model.Models
+{
+    /// <summary>
+    /// One row per status step of an order, keyed by GUID.
+    /// </summary>
+    public class tally_work_status
+    {
+        public string GUID { get; set; }
+        public string WH_ID { get; set; }
+        public int STATUS { get; set; }
+        public string ORDER_ID { get; set; }
+        public string STATUS_NAME { get; set; }
+        public decimal? SEQ_NO { get; set; }
+        /// <summary>
+        /// Begin and end times are nullable, so a step may be started and not yet finished.
+        /// </summary>
+        public DateTime? EXECUTE_B_DATE { get; set; }
+        public DateTime? EXECUTE_E_DATE { get; set; }
+        public string EXECUTE_BY { get; set; }
+        public string CREATED_BY { get; set; }
+        public DateTime? CREATED_DATE { get; set; }
+        public string UPDATED_BY { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
+    }
+}

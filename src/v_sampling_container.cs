@@ -1,0 +1,51 @@
+using System;
+using Quantum.FrameWorkCore.Utility;
+using System.ComponentModel.DataAnnotations;
+
+
+
+namespace FENLARIA.WMS7.Model.Models
+{
+    /// <summary>
+    /// Each instance is one row of the sampling container header view. Its lines are in
+    /// v_sampling_container_detail and share WH_ID and SAMPLING_CONTAINER_ID.
+    /// </summary>
+    public class v_sampling_container
+    {
+        public string WH_ID { get; set; }
+        public string SAMPLING_CONTAINER_ID { get; set; }
+        public string SHIPPING_CONTAINER_ID { get; set; }
+        /// <summary>
+        /// STATUS is a non-nullable int. A null in the view column therefore fails materialisation
+        /// instead of coming through as null.
+        /// </summary>
+        public int STATUS { get; set; }
+        public string CONTAINER_BINDING_TYPE { get; set; }
+        public string CUSTOMER_ID { get; set; }
+        public string CUSTOMER_NAME { get; set; }
+        public decimal? TOTAL_QTY { get; set; }
+        public decimal? TOTAL_SAMPLING_QTY { get; set; }
+        /// <summary>
+        /// IS_VALUABLE, IS_SAMPLING_TASK and IS_SAMPLED are string flags, not bools, so compare
+        /// them as strings.
+        /// </summary>
+        public string IS_VALUABLE { get; set; }
+        public string IS_SAMPLING_TASK { get; set; }
+        public string SAMPCONTAINER_UDF1 { get; set; }
+        public string SAMPCONTAINER_UDF2 { get; set; }
+        public string SAMPCONTAINER_UDF3 { get; set; }
+        public string SAMPCONTAINER_UDF4 { get; set; }
+        public string SAMPCONTAINER_UDF5 { get; set; }
+        public string SAMPCONTAINER_UDF6 { get; set; }
+        public string SAMPCONTAINER_UDF7 { get; set; }
+        public string SAMPCONTAINER_UDF8 { get; set; }
+        public string SAMPCONTAINER_UDF9 { get; set; }
+        public string SAMPCONTAINER_UDF10 { get; set; }
+        public string SAMPCONTAINER_REMARK { get; set; }
+        public string CREATED_BY { get; set; }
+        public DateTime? CREATED_DATE { get; set; }
+        public string UPDATED_BY { get; set; }
+        public DateTime? UPDATED_DATE { get; set; }
+        public string IS_SAMPLED { get; set; }
+    }
+}
