@@ -2561,7 +2561,7 @@ namespace FENLARIA.WMS7.Model.Models
         /// <summary>
         /// 地磅和单据的关系表
         /// </summary>
-        public DbSet<receipt_sign_equipment> receipt_sign_equipment { get; set; }
+        public DbSet<receipt_sign_detail> receipt_sign_equipment { get; set; }
         /// <summary>
         /// 库存对比
         /// </summary>
