@@ -119,6 +119,11 @@ namespace FENLARIA.WMS7.Model.Models
             return new scmwmsContext() {Connection = this.Database.GetDbConnection()};
         }
 
+        protected override void OnModelCreating(ModelBuilder modelBuilder)
+        {
+            modelBuilder.ApplyConfigurationsFromAssembly(typeof(scmwmsContext).Assembly);
+        }
+
         #region Generated DIC
 
         /// <summary>
