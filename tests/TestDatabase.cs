@@ -35,7 +35,7 @@ namespace FENLARIA.WMS7.Model.Tests
     /// <summary>One warehouse database with every table of the model, shared by the tests of the "warehouse" collection.</summary>
     public class WarehouseFixture
     {
-        public const string DatabaseName = "wms_test";
+        public static readonly string DatabaseName = Environment.GetEnvironmentVariable("WMS_TEST_DATABASE") ?? "wms_test";
 
         public WarehouseFixture()
         {
