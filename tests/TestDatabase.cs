@@ -32,7 +32,7 @@ namespace FENLARIA.WMS7.Model.Tests
         }
     }
 
-    /// <summary>One warehouse database with every table of the model, shared by the tests of the "warehouse" collection.</summary>
+    /// <summary>One fresh warehouse database with every table of the model, shared by the tests of the "warehouse" collection.</summary>
     public class WarehouseFixture
     {
         public static readonly string DatabaseName = Environment.GetEnvironmentVariable("WMS_TEST_DATABASE") ?? "wms_test";
@@ -42,6 +42,7 @@ namespace FENLARIA.WMS7.Model.Tests
             TestDatabase.SignIn(TestDatabase.Warehouse(DatabaseName));
             using (var context = new scmwmsContext())
             {
+                context.Database.EnsureDeleted();
                 WarehouseDatabase.Create(context);
             }
             UserContext.SignOut();
