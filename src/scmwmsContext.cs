@@ -119,6 +119,10 @@ namespace FENLARIA.WMS7.Model.Models
             return new scmwmsContext() {Connection = this.Database.GetDbConnection()};
         }
 
+        /// <summary>
+        /// Applies every map of this assembly: those in Mapping and those that stand beside their
+        /// entities.
+        /// </summary>
         protected override void OnModelCreating(ModelBuilder modelBuilder)
         {
             modelBuilder.ApplyConfigurationsFromAssembly(typeof(scmwmsContext).Assembly);
