@@ -12,9 +12,9 @@ namespace FENLARIA.WMS7.Model.Models.Mapping
     {
         public void Configure(EntityTypeBuilder<v_loc_right_list> builder)
         {
-            // LOC alone is the key although the view also carries USER_ID, so within one tracked
-            // query, rows for several users with the same LOC resolve to one instance.
-            builder.HasKey(t => t.LOC);
+            // LOC together with USER_ID is the key, so within one tracked query, rows for
+            // several users with the same LOC stay separate instances.
+            builder.HasKey(t => new { t.LOC, t.USER_ID });
 
 // Properties
             builder.Property(t => t.WH_ID);
