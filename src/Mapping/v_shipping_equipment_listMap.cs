@@ -20,11 +20,9 @@ namespace FENLARIA.WMS7.Model.Models.Mapping
         /// </summary>
         public void Configure(EntityTypeBuilder<v_shipping_equipment_list> builder)
         {
-            // The key is SHIPPING_ORDER_ID_GID alone, so EF Core treats rows sharing a shipping
-            // order as one entity. If the view returns several equipment rows for the same order,
-            // tracked queries resolve them to the first instance loaded. A composite key with
-            // another column would be needed to tell them apart.
-            builder.HasKey(t => new { t.SHIPPING_ORDER_ID_GID, });
+            // The key is SHIPPING_ORDER_ID_GID together with LINE_ID, so EF Core keeps the
+            // several equipment rows of one shipping order apart as separate entities.
+            builder.HasKey(t => new { t.SHIPPING_ORDER_ID_GID, t.LINE_ID });
             // ToTable is used although the target is a view. EF Core maps it like a table, so
             // nothing here stops Add or Update calls from producing SQL against the view. Whether
             // such writes succeed depends on the database, not on this mapping.
