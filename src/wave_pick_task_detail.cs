@@ -208,7 +208,7 @@ namespace FENLARIA.WMS7.Model.Models {
         /// <summary>
         /// 预分配标识
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Schema.Column("prealloCate_id")]
+        [System.ComponentModel.DataAnnotations.Schema.Column("preallocate_id")]
         public string PREALLOCATE_ID { get; set; }
     }
 }
