@@ -12,16 +12,13 @@ namespace FENLARIA.WMS7.Model.Models.Mapping
     public class v_receipt_equipmentMap : IEntityTypeConfiguration<v_receipt_equipment>
     {
         /// <summary>
-        /// The key is RECEIPT_ID alone; LINE_ID is mapped as an ordinary column. EF Core identifies
-        /// an entity by its key, so rows that share a RECEIPT_ID count as one entity to the change
-        /// tracker. Queries that need every line of a receipt as a separate object should rely on
-        /// that in mind, for example by reading without tracking. Adding LINE_ID to the key changes
-        /// which rows count as distinct.
+        /// The key is RECEIPT_ID together with LINE_ID, so the several line rows of one receipt
+        /// stay separate entities to the change tracker.
         /// </summary>
         public void Configure(EntityTypeBuilder<v_receipt_equipment> builder)
         {
             // Primary Key
-            builder.HasKey(t => new { t.RECEIPT_ID });
+            builder.HasKey(t => new { t.RECEIPT_ID, t.LINE_ID });
 
             // Table & Column Mappings
             builder.ToTable("V_RECEIPT_EQUIPMENT");
@@ -121,7 +118,7 @@ namespace FENLARIA.WMS7.Model.Models.Mapping
             builder.Property(t => t.R_UDF20).HasColumnName("R_UDF20");
             builder.Property(t => t.R_REMARK).HasColumnName("R_REMARK");
             // From here on the columns describe a single receipt line. They vary between rows that
-            // share the RECEIPT_ID key.
+            // share the RECEIPT_ID.
             builder.Property(t => t.LINE_ID).HasColumnName("LINE_ID");
             builder.Property(t => t.SKU_ID).HasColumnName("SKU_ID");
             builder.Property(t => t.SKU_NAME).HasColumnName("SKU_NAME");
