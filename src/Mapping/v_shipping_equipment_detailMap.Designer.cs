@@ -9,8 +9,8 @@ namespace FENLARIA.WMS7.Model.Models.Mapping
     {
         public void Configure(EntityTypeBuilder<v_shipping_equipment_detail> builder)
         {
-            // Primary Key
-            builder.HasKey(t => t.GUID);
+            // Primary Key: the order, line and equipment line IDs, since GUID repeats across joined rows.
+            builder.HasKey(t => new { t.SHIPPING_ORDER_ID, t.LINE_ID, t.SED_LINE_ID });
 
             // Table & Column Mappings
             builder.ToTable("V_SHIPPING_EQUIPMENT_DETAIL");
