@@ -107,6 +107,28 @@ namespace FENLARIA.WMS7.Model.Tests
         }
 
         [Fact]
+        public void View_rows_for_several_users_or_equipment_lines_stay_apart_when_tracked()
+        {
+            TestDatabase.SignIn(TestDatabase.Warehouse(WarehouseFixture.DatabaseName));
+            var id = Guid.NewGuid().ToString("N");
+            using (var context = new scmwmsContext())
+            {
+                context.v_loc_right_list.Add(new v_loc_right_list { LOC = id, USER_ID = "U1", STATUS = "A" });
+                context.v_loc_right_list.Add(new v_loc_right_list { LOC = id, USER_ID = "U2", STATUS = "B" });
+                context.v_shipping_equipment_list.Add(new v_shipping_equipment_list { SHIPPING_ORDER_ID_GID = id, LINE_ID = 1, EQUIPMENT_NO = "T1" });
+                context.v_shipping_equipment_list.Add(new v_shipping_equipment_list { SHIPPING_ORDER_ID_GID = id, LINE_ID = 2, EQUIPMENT_NO = "T2" });
+                context.SaveChanges();
+            }
+            using (var context = new scmwmsContext())
+            {
+                Assert.Equal(new[] { "U1:A", "U2:B" }, context.v_loc_right_list.Where(r => r.LOC == id).ToList()
+                    .Select(r => r.USER_ID + ":" + r.STATUS).OrderBy(r => r));
+                Assert.Equal(new[] { "T1", "T2" }, context.v_shipping_equipment_list.Where(r => r.SHIPPING_ORDER_ID_GID == id).ToList()
+                    .Select(r => r.EQUIPMENT_NO).OrderBy(r => r));
+            }
+        }
+
+        [Fact]
         public void Stockup_quantity_is_stored_as_a_whole_number_and_read_back_as_decimal()
         {
             TestDatabase.SignIn(TestDatabase.Warehouse(WarehouseFixture.DatabaseName));
