@@ -10,7 +10,7 @@ namespace FENLARIA.WMS7.Model.Models.Mapping
     /// Maps the wave stock-up detail view, keyed on GUID. Unlike the pick task mappings, this one
     /// names every column explicitly after ToTable.
     /// </summary>
-    public class v_wave_stockup_detailMapMap : IEntityTypeConfiguration<v_wave_stockup_detail>
+    public class v_wave_stockup_detailMap : IEntityTypeConfiguration<v_wave_stockup_detail>
     {
         public void Configure(EntityTypeBuilder<v_wave_stockup_detail> builder)
         {
