@@ -8,7 +8,7 @@ namespace FENLARIA.WMS7.Model.Models.Mapping
     /// Fluent mapping for one stock-maintenance order line; each row is identified by its order
     /// number and line number together, so a line number only has to be unique within its order.
     /// </summary>
-    public class tt_valvatra_maintenance_order_detaillMap : IEntityTypeConfiguration<tt_valvatra_maintenance_order_detail>
+    public class tt_valvatra_maintenance_order_detailMap : IEntityTypeConfiguration<tt_valvatra_maintenance_order_detail>
     {
         /// <summary>
         /// Bare Property calls below only register the member with no extra facets, so dropping one
