@@ -219,8 +219,7 @@ namespace FENLARIA.WMS7.Model.Models
         /// </summary>
         public decimal? GetOrderLineId()
         {
-            decimal defaltvalue = default(decimal);
-            return defaltvalue;
+            return default(decimal);
         }
 
         public string GetOwnerId()

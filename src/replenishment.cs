@@ -1001,8 +1001,7 @@ namespace FENLARIA.WMS7.Model.Models
         /// </summary>
         public decimal? GetDetailLineId()
         {
-            decimal? lineId = 0.0M;
-            return lineId;
+            return 0.0M;
         }
 
         /// <summary>
@@ -1019,8 +1018,7 @@ namespace FENLARIA.WMS7.Model.Models
         /// </summary>
         public decimal? GetOrderLineId()
         {
-            decimal? lineId = 0.0M;
-            return lineId;
+            return 0.0M;
         }
 
         /// <summary>

@@ -265,7 +265,7 @@ namespace FENLARIA.WMS7.Model.Models
 		/// </summary>
 		public decimal? GetDetailLineId()
 		{
-			return new decimal?(this.ORDER_LINE_ID.GetValueOrDefault());
+			return this.ORDER_LINE_ID.GetValueOrDefault();
 		}
 
 		/// <summary>
@@ -282,9 +282,7 @@ namespace FENLARIA.WMS7.Model.Models
 		/// </summary>
 		public decimal? GetOrderLineId()
 		{
-			decimal lineId;
-			lineId = default(decimal);
-			return new decimal?(lineId);
+			return default(decimal);
 		}
 
 		/// <summary>

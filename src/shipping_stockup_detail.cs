@@ -274,11 +274,7 @@ namespace FENLARIA.WMS7.Model.Models
         /// </summary>
         public decimal? GetDetailLineId()
         {
-            decimal? tmp;
-
-            tmp = this.ORDER_LINE_ID;
-
-            return tmp.GetValueOrDefault();
+            return this.ORDER_LINE_ID.GetValueOrDefault();
         }
 
         /// <summary>
