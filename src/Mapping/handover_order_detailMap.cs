@@ -20,7 +20,7 @@ namespace FENLARIA.WMS7.Model.Models.Mapping
                 .IsRequired();
             // Values are never generated, so the caller must assign LINE_ID before saving; two new
             // lines left with the same value under one handover clash on the key.
-            builder.Property<decimal>(t => t.LINE_ID)
+            builder.Property(t => t.LINE_ID)
                 .ValueGeneratedNever();
             // Order, customer, waybill and case fields carry no required flag, so a line may be
             // saved with any of them missing.
