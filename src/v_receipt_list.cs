@@ -230,6 +230,6 @@ namespace FENLARIA.WMS7.Model.Models
             return new List<v_receipt_list>() { this }.AsQueryable().Where(query, "").Any();
         }
 
-        #endregion IWhKPIData+の+実装
+        #endregion IWhKPIData 実装
     }
 }
