@@ -35,8 +35,8 @@ namespace FENLARIA.WMS7.Model.Tests
         }
 
         [Theory]
-        [InlineData(nameof(DTO_WMS_WAREHOUSE_INFO.WH_DATABASE), "h2_no_such_database")]
-        [InlineData(nameof(DTO_WMS_WAREHOUSE_INFO.WH_DB_LOGIN_ID), "h2_no_such_user")]
+        [InlineData(nameof(DTO_WMS_WAREHOUSE_INFO.WH_DATABASE), "no_such_database")]
+        [InlineData(nameof(DTO_WMS_WAREHOUSE_INFO.WH_DB_LOGIN_ID), "no_such_user")]
         [InlineData(nameof(DTO_WMS_WAREHOUSE_INFO.WH_DB_LOGIN_PWD), "not-the-password")]
         [InlineData(nameof(DTO_WMS_WAREHOUSE_INFO.WH_DB_PORT), "1")]
         public void A_wrong_value_in_the_warehouse_record_keeps_its_database_shut(string field, string value)
