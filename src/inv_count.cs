@@ -470,9 +470,9 @@ namespace FENLARIA.WMS7.Model.Models
         /// </summary>
         public bool IsMatch(QueryModel query)
         {
-            var exitor = new List<inv_count>() { this };
+            var counts = new List<inv_count>() { this };
 
-            return exitor.AsQueryable().Where(query, "").Any();
+            return counts.AsQueryable().Where(query, "").Any();
         }
     }
 }
