@@ -138,12 +138,12 @@ namespace FENLARIA.WMS7.Model.Models
         {
             // A picked quantity of zero or less, including a negative value, falls through to the
             // allocated quantity.
-            if((this.PICKED_QTY ?? (decimal)0) > (decimal)0)
+            if((this.PICKED_QTY ?? 0m) > 0m)
             {
-				return (this.PICKED_QTY ?? (decimal)0);
+				return (this.PICKED_QTY ?? 0m);
             }
 
-			return (this.ALLOCATED_QTY ?? (decimal)0);
+			return (this.ALLOCATED_QTY ?? 0m);
         }
 
         public string GetToLoc()
