@@ -23,6 +23,8 @@ namespace FENLARIA.WMS7.Model.Tests
             Assert.Equal("SYS_CODE_DETAIL", Model.FindEntityType(typeof(sys_code_detail)).GetTableName());
             Assert.Equal(new[] { "SYS_CODE_TYPE", "SYS_CODE" }, Key<sys_code_detail>());
             Assert.Equal(new[] { "SHIPPING_PACKING_ID", "CARTON_NO" }, Key<shipping_packing_detail>());
+            // Payment lines live in an upper-case table like the payments they belong to.
+            Assert.Equal("TT_TELDEFEN_STATEMENT_PAYMENT_LINE", Model.FindEntityType(typeof(tt_teldefen_statement_payment_line)).GetTableName());
 
             var ruleLine = Model.FindEntityType(typeof(stockup_rule_detail)).GetForeignKeys().Single();
             Assert.Equal(typeof(stockup_rule), ruleLine.PrincipalEntityType.ClrType);

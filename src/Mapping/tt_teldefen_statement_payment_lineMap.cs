@@ -28,7 +28,7 @@ namespace FENLARIA.WMS7.Model.Models.Mapping
 			builder.Property(t => t.REMARK);
 
 			// Table & Column Mappings
-            builder.ToTable("tt_teldefen_statement_payment_line");
+            builder.ToTable("TT_TELDEFEN_STATEMENT_PAYMENT_LINE");
             builder.Property(t => t.PAY_DEAL_NO).HasColumnName("PAY_DEAL_NO");
             // The key column is decimal(18,6), so LINE_ID values compare as decimals, e.g. 1 and
             // 1.000000 are equal.
